@@ -12,6 +12,12 @@ namespace GARDAREL
 
 		private bool _Edited;
 
+		internal DataManager(byte[] binaryData, string[] firmware)
+		{
+			this._BinaryData = binaryData;
+			this._Firmware = firmware;
+		}
+
 		internal int CurrentModel
 		{
 			get
